@@ -44,6 +44,7 @@ namespace DPXGrader
                 // Clearing on failure stops Value from reporting an earlier result.
                 textBox.Text = String.Empty;
             }
+            analyzer.Dispose();
         }
     }
 }

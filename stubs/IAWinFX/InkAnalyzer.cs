@@ -10,7 +10,7 @@ namespace System.Windows.Ink
         public Boolean Successful { get; internal set; }
     }
 
-    public class InkAnalyzer
+    public class InkAnalyzer : IDisposable
     {
         private readonly StrokeCollection strokes = new StrokeCollection();
 
@@ -27,6 +27,11 @@ namespace System.Windows.Ink
         public String GetRecognizedString()
         {
             return strokes.Count.ToString();
+        }
+
+        public void Dispose()
+        {
+            strokes.Clear();
         }
     }
 }
